@@ -1,0 +1,14 @@
+namespace App.BO
+{
+    /// <summary>
+    /// Subset of product fields used when sharing an item on social media.
+    /// </summary>
+    public class ShareProduct
+    {       
+        public long ProductId { get; set; }     
+        public string ProductName { get; set; }     
+        public string ShortDescription { get; set; }
+        public string LongDescription { get; set; }
+        public string ProductImage { get; set; }
+    }
+}
