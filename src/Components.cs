@@ -1,0 +1,9 @@
+namespace App.BO
+{
+    /// <summary>
+    /// A part of a catalogue item, listed on Product.Component.
+    /// </summary>
+    public class Components
+    {
+    }
+}
